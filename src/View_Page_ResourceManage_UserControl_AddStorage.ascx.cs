@@ -3,7 +3,7 @@ using Telerik.Web.UI;
 
 public class View_Page_ResourceManage_UserControl_AddStorage : System.Web.UI.UserControl
 {
-    private EventHandler AddStorageEventHandler;
+    public event EventHandler AddStorageEventHandler;
     protected new System.Web.Profile.DefaultProfile Profile
     {
         get
